@@ -326,7 +326,7 @@ namespace Cold_Turkey
             }
         }
 
-        private void showNotifyIcon(object sender, MouseEventArgs e)
+        internal void showNotifyIcon(object sender, MouseEventArgs e)
         {
             try
             {
