@@ -99,7 +99,9 @@ namespace Cold_Turkey
 
         private void notifyIcon_Click(object sender, EventArgs e)
         {
-            showNotifyIcon(sender, (MouseEventArgs)e);
+            // Windows passes the click's MouseEventArgs; Mono passes EventArgs.Empty, which counts
+            // as a left click.
+            showNotifyIcon(sender, e as MouseEventArgs ?? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
         }
 
         private void timerNotify_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
