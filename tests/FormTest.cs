@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Cold_Turkey;
+using My = Cold_Turkey.My;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -48,7 +49,7 @@ public abstract class FormTest : IDisposable
         {
             File.WriteAllText(CtPol, settings);
         }
-        var form = new Main();
+        var form = My.MyProject.Forms.Main;
         forms.Add(form);
         form.Show();
         Pump();
