@@ -29,7 +29,7 @@ namespace Cold_Turkey
                 if (File.Exists($"{AppDomain.CurrentDomain.BaseDirectory}\\ct.pol"))
                 {
                     tekst = File.ReadAllText($"{AppDomain.CurrentDomain.BaseDirectory}\\ct.pol");
-                    var tekstArray = tekst.Replace("\r", "").Replace("\r\n", "").Split(new[] { "@@@@" }, StringSplitOptions.None);
+                    var tekstArray = tekst.Replace("\r", "").Replace("\n", "").Split(new[] { "@@@@" }, StringSplitOptions.None);
                     var sitesArray = tekstArray[0].Split(new[] { "@@" }, StringSplitOptions.None);
                     this.sites = sitesArray.ToList();
                     this.sitesGA = this.sites[0].Split(new[] { "@" }, StringSplitOptions.None).ToList();
@@ -235,7 +235,7 @@ namespace Cold_Turkey
                     }
                     catch (Exception ex2)
                     {
-                        writeError(ex);
+                        writeError(ex2);
                         Environment.Exit(0);
                     }
                 }
@@ -312,6 +312,9 @@ namespace Cold_Turkey
                     this.timerGroupA.Enabled = true;
                     this.timerGroupB.Enabled = true;
                     this.timerGroupC.Enabled = true;
+                    this.toggleLock.Enabled = true;
+                    this.lockDatePicker.Enabled = true;
+                    this.lockTimePicker.Enabled = true;
                     this.timerDatePicker.Enabled = true;
                     this.timerTimePicker.Enabled = true;
                     this.addSiteException.Enabled = true;

@@ -14,6 +14,7 @@ using global::Microsoft.VisualBasic.CompilerServices;
 using global::System.Text.RegularExpressions;
 using global::System.Net;
 using global::System.IO;
+using global::System.Globalization;
 using global::System.Security.Permissions;
 using global::System.Threading;
 using global::Microsoft.Win32;
@@ -94,9 +95,8 @@ namespace Cold_Turkey
                 // GetHTML returns the text "NULL" on any network failure, so Double.Parse throws
                 // and the catch below swallows it; a failed check shows no update dialog.
                 string answer = GetHTML("http://vendor.example/version.html");
-				// Double.Parse uses the current culture, so a reply like "1.1" may parse
-				// differently or fail on machines where the decimal separator is a comma.
-				webVersion = Double.Parse(answer);
+				// The reply is read with a dot as the decimal separator whatever the culture.
+				webVersion = Double.Parse(answer, CultureInfo.InvariantCulture);
 
 				// Any reply greater than currentVersion opens the dialog, e.g. "1.01" > 1.0. Raise
 				// currentVersion with each release or the prompt repeats.
@@ -200,12 +200,12 @@ namespace Cold_Turkey
             String strResponse = "NULL";
             try
             {
-                // The response and reader are never disposed, so the connection is held until
-                // garbage collection.
                 HttpWebRequest HttpWReq = (HttpWebRequest)WebRequest.Create(strPage);
-                HttpWebResponse HttpWResp = (HttpWebResponse)HttpWReq.GetResponse();
-                StreamReader IO = new StreamReader(HttpWResp.GetResponseStream());
-                strResponse = IO.ReadToEnd();
+                using (HttpWebResponse HttpWResp = (HttpWebResponse)HttpWReq.GetResponse())
+                using (StreamReader IO = new StreamReader(HttpWResp.GetResponseStream()))
+                {
+                    strResponse = IO.ReadToEnd();
+                }
             }
             catch (Exception ex)
             {
@@ -442,10 +442,9 @@ namespace Cold_Turkey
             string newSite = siteInput.Text.ToLower();
             this.lastUsedGroup = 2;
 
-            // This uses a non-short-circuit OR with a bitwise complement of CheckHostName, so the
-            // condition is true for any input, including empty text. Empty input then fails the
-            // regex and turns red instead of being silently ignored as in A and B.
-            if (Operators.CompareString(newSite, "", false) != 0 | ~(int)Uri.CheckHostName(newSite) != 0)
+            // The bitwise complement of CheckHostName is never zero, so as in A and B only empty
+            // text is ignored.
+            if (Operators.CompareString(newSite, "", false) != 0 & ~(int)Uri.CheckHostName(newSite) != 0)
             {
                 if (Regex.IsMatch(newSite, @"^(https?\://)?[a-zA-Z0-9\*\-\.]+\.[a-zA-Z\*]{1,8}(/\S*)?$"))
                 {
@@ -596,13 +595,11 @@ namespace Cold_Turkey
                     //attempt to import
                     try
                     {
-                        // Spaces are removed and commas become newlines, so both comma lists and
-                        // one-per-line files work. Splitting on Environment.NewLine means files
-                        // with bare "\n" line endings arrive as one long entry, which fails the
-                        // regex.
-                        string fileContent = My.MyProject.Computer.FileSystem.ReadAllText(filename).Replace(" ", "").Replace(",", Environment.NewLine).ToLower();
+                        // Spaces and carriage returns are removed and commas become newlines, so
+                        // comma lists and one-per-line files with either line ending work.
+                        string fileContent = My.MyProject.Computer.FileSystem.ReadAllText(filename).Replace("\r", "").Replace(" ", "").Replace(",", "\n").ToLower();
 
-                        string[] splitSites = Strings.Split(fileContent, Environment.NewLine, -1, Constants.vbBinaryCompare);
+                        string[] splitSites = Strings.Split(fileContent, "\n", -1, Constants.vbBinaryCompare);
 
                         foreach (string splitSite in splitSites)
                         {
@@ -671,9 +668,9 @@ namespace Cold_Turkey
                     //attempt to import
                     try
                     {
-                        string fileContent = My.MyProject.Computer.FileSystem.ReadAllText(filename).Replace(" ", "").Replace(",", Environment.NewLine).ToLower();
+                        string fileContent = My.MyProject.Computer.FileSystem.ReadAllText(filename).Replace("\r", "").Replace(" ", "").Replace(",", "\n").ToLower();
 
-                        string[] splitSites = Strings.Split(fileContent, Environment.NewLine, -1, Constants.vbBinaryCompare);
+                        string[] splitSites = Strings.Split(fileContent, "\n", -1, Constants.vbBinaryCompare);
 
                         foreach (string splitSite in splitSites)
                         {
@@ -737,9 +734,9 @@ namespace Cold_Turkey
                     //attempt to import
                     try
                     {
-                        string fileContent = My.MyProject.Computer.FileSystem.ReadAllText(filename).Replace(" ", "").Replace(",", Environment.NewLine).ToLower();
+                        string fileContent = My.MyProject.Computer.FileSystem.ReadAllText(filename).Replace("\r", "").Replace(" ", "").Replace(",", "\n").ToLower();
 
-                        string[] splitSites = Strings.Split(fileContent, Environment.NewLine, -1, Constants.vbBinaryCompare);
+                        string[] splitSites = Strings.Split(fileContent, "\n", -1, Constants.vbBinaryCompare);
 
                         foreach (string splitSite in splitSites)
                         {

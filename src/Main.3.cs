@@ -180,7 +180,7 @@ namespace Cold_Turkey
                 var selected = appsA.SelectedIndex;
                 // While locked, an entry that is also in appsGA cannot be removed; only entries
                 // added since the lock can go. When unlocked, any entry can be removed.
-                if (!locked | (locked & !appsGA.Contains(appsA.Items[selected].ToString())))
+                if (selected >= 0 && (!locked | (locked & !appsGA.Contains(appsA.Items[selected].ToString()))))
                 {
                     appsA.Items.Remove(appsA.SelectedItem);
                     // After removing, the same index now holds the next item, so selecting it
@@ -208,7 +208,7 @@ namespace Cold_Turkey
             if ((appsB.Items.Count > 0) && (e.KeyValue == 46 | e.KeyValue == 8))
             {
                 var selected = appsB.SelectedIndex;
-                if (!locked | (locked & !appsGB.Contains(appsB.Items[selected].ToString())))
+                if (selected >= 0 && (!locked | (locked & !appsGB.Contains(appsB.Items[selected].ToString()))))
                 {
                     appsB.Items.Remove(appsB.SelectedItem);
                     if (selected < appsB.Items.Count & selected > 0)
@@ -232,7 +232,7 @@ namespace Cold_Turkey
             if ((appsC.Items.Count > 0) && ((e.KeyValue == 46) | (e.KeyValue == 8)))
             {
                 var selected = appsC.SelectedIndex;
-                if (!locked | (locked & !appsGC.Contains(appsC.Items[selected].ToString())))
+                if (selected >= 0 && (!locked | (locked & !appsGC.Contains(appsC.Items[selected].ToString()))))
                 {
                     appsC.Items.Remove(appsC.SelectedItem);
                     if (selected < appsC.Items.Count & selected > 0)
@@ -255,7 +255,7 @@ namespace Cold_Turkey
         {
             string site = siteInputException.Text.ToLower();
             // The text is lowercased first, so duplicate checks ignore case.
-            if (((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(site, "", false) != 0 ? -1 : 0) | ~(int)global::System.Uri.CheckHostName(site)) != 0)
+            if (((global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(site, "", false) != 0 ? -1 : 0) & ~(int)global::System.Uri.CheckHostName(site)) != 0)
             {
                 // The pattern allows an optional http or https scheme, letters, digits, "*", "-"
                 // and "." before a final dot, a 1 to 8 character ending of letters or "*", and an
@@ -369,8 +369,8 @@ namespace Cold_Turkey
                         // Before splitting into lines, all spaces are removed and commas become
                         // line breaks. This lets a file list sites one per line, separated by
                         // commas, or both. Example: "a.com, b.com" becomes two entries.
-                        string sitesRaw = global::Cold_Turkey.My.MyProject.Computer.FileSystem.ReadAllText(fileSelected).Replace(" ", "").Replace(",", global::System.Environment.NewLine).ToLower();
-                        var sitesFile = global::Microsoft.VisualBasic.Strings.Split(sitesRaw, global::System.Environment.NewLine, -1, global::Microsoft.VisualBasic.CompareMethod.Binary);
+                        string sitesRaw = global::Cold_Turkey.My.MyProject.Computer.FileSystem.ReadAllText(fileSelected).Replace("\r", "").Replace(" ", "").Replace(",", "\n").ToLower();
+                        var sitesFile = global::Microsoft.VisualBasic.Strings.Split(sitesRaw, "\n", -1, global::Microsoft.VisualBasic.CompareMethod.Binary);
                         foreach (var entry in sitesFile)
                         {
                             string site = entry;
@@ -427,9 +427,6 @@ namespace Cold_Turkey
         /// </summary>
         private void validateSettings()
         {
-            // Switching to the timer tab before the check means the timer path below is the one
-            // evaluated.
-            this.scheduleTabs.SelectedTab = this.scheduleTimer;
             try
             {
                 startLabel.Style = global::MetroFramework.MetroColorStyle.Default;

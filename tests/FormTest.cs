@@ -31,8 +31,6 @@ public abstract class FormTest : IDisposable
         probe.Stop();
         new Thread(() => VersionServer.Program.Main(new[] { port.ToString(), VersionFile })) { IsBackground = true }.Start();
         Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
-        // GetHTML never closes its response, which holds a connection; every form checks once.
-        ServicePointManager.DefaultConnectionLimit = 1000;
         Thread.Sleep(200);
     }
 
@@ -56,10 +54,10 @@ public abstract class FormTest : IDisposable
         return form;
     }
 
-    /// <summary>A ct.pol in loadSettings' format, locked until an hour from now when asked.</summary>
-    protected static string Settings(string groupA, bool locked = false, int exceptionsEnabled = 0)
+    /// <summary>A ct.pol in loadSettings' format, locked for lockFor seconds from now when asked.</summary>
+    protected static string Settings(string groupA, int lockFor = 0, int exceptionsEnabled = 0)
     {
-        long lockTime = locked ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 3600 : 0;
+        long lockTime = lockFor > 0 ? DateTimeOffset.UtcNow.ToUnixTimeSeconds() + lockFor : 0;
         return groupA + "@@null.null@@null.null@@@@null.null@@null.null@@null.null@@@@88888@@@88888@@@88888@@@@1@@@@A@@@@" + lockTime + "@@@@" + exceptionsEnabled + "@@@@null.null@@@@0";
     }
 

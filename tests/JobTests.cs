@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -22,10 +24,15 @@ public class JobTests : FormTest
     [Fact]
     public void UpdateCheckReadsTheServedVersionAndOpensTheDialogForANewerOne()
     {
-        File.WriteAllText(VersionFile, "1.1");
+        var culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
         var dialogs = Answer("Close");
         var form = Open();
+        Assert.Empty(dialogs);
 
+        File.WriteAllText(VersionFile, "1.1");
+        form = Restart(form);
+        Thread.CurrentThread.CurrentCulture = culture;
         Assert.Equal(new[] { "Update available" }, dialogs);
         Assert.Equal("1.1", form.GetHTML("http://vendor.example/version.html"));
         Assert.Equal("NULL", form.GetHTML("http://vendor.example/missing.html"));
@@ -71,6 +78,13 @@ public class JobTests : FormTest
         Raise(form, "siteAKeyPress", new KeyEventArgs(Keys.Back));
         Assert.Equal(new object[] { "b.com" }, form.siteA.Items.Cast<object>());
         Assert.Equal(0, form.siteA.SelectedIndex);
+
+        foreach (ListBox apps in new[] { form.appsA, form.appsB, form.appsC })
+        {
+            apps.Items.Add("app.exe");
+            Raise(form, apps.Name + "KeyPress", new KeyEventArgs(Keys.Delete));
+            Assert.Single(apps.Items);
+        }
     }
 
     [Fact]
@@ -161,7 +175,8 @@ public class JobTests : FormTest
     [Fact]
     public void ClosingHidesToTheTrayAndALeftClickRestores()
     {
-        var form = Open();
+        var form = Open(Settings("a.com", lockFor: 3));
+        Assert.False(form.toggleLock.Enabled);
         form.Close();
         Assert.False(form.Visible);
         Assert.True(form.notifyIcon.Visible);
@@ -170,6 +185,7 @@ public class JobTests : FormTest
         Raise(form, "notifyIcon_Click", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
         Assert.True(form.Visible);
         Assert.False(form.notifyIcon.Visible);
+        Assert.True(form.toggleLock.Enabled & form.lockDatePicker.Enabled & form.lockTimePicker.Enabled);
     }
 
     [Fact]

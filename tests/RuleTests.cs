@@ -42,7 +42,7 @@ public class RuleTests : FormTest
     [Fact]
     public void WhileLockedSavedSitesStayNewOnesGoAndSavingKeepsTheLockTime()
     {
-        string settings = Settings("kept.com", locked: true);
+        string settings = Settings("kept.com", lockFor: 3600);
         var form = Open(settings);
         form.siteInput.Text = "new.com";
         form.addSiteA.PerformClick();
