@@ -60,7 +60,7 @@ namespace Cold_Turkey
         /// Group A is drawn as a toggle button: blue when checked, with a grey border when not.
         /// Groups B and C use the same colours and must be kept in step with this one.
         /// </summary>
-        private void CheckBox1_CheckedChanged(object sender, global::System.EventArgs e)
+        private void timerGroupA_CheckedChanged(object sender, global::System.EventArgs e)
         {
             if (timerGroupA.Checked)
             {
@@ -76,7 +76,7 @@ namespace Cold_Turkey
             }
         }
 
-        private void CheckBox2_CheckedChanged(object sender, global::System.EventArgs e)
+        private void timerGroupB_CheckedChanged(object sender, global::System.EventArgs e)
         {
             if (timerGroupB.Checked)
             {
@@ -92,7 +92,7 @@ namespace Cold_Turkey
             }
         }
 
-        private void CheckBox3_CheckedChanged(object sender, global::System.EventArgs e)
+        private void timerGroupC_CheckedChanged(object sender, global::System.EventArgs e)
         {
             if (timerGroupC.Checked)
             {
@@ -316,7 +316,7 @@ namespace Cold_Turkey
             }
         }
 
-        private void MetroToggle1_CheckedChanged(object sender, global::System.EventArgs e)
+        private void toggle24hourTimer_CheckedChanged(object sender, global::System.EventArgs e)
         {
             if (toggle24hourTimer.Checked)
             {

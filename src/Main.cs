@@ -469,15 +469,11 @@ namespace Cold_Turkey
 				}
 			}
 		}
-		/// <summary>
-		/// Each group box maps to its own handler: C to CheckBox3_CheckedChanged, B to CheckBox2,
-		/// and A to CheckBox1. Keep this pairing when renaming either side.
-		/// </summary>
 		internal virtual CheckBox timerGroupC {
 			get { return _timerGroupC; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.CheckBox3_CheckedChanged;
+				EventHandler eventHandler = this.timerGroupC_CheckedChanged;
 				if (_timerGroupC != null) {
 					_timerGroupC.CheckedChanged -= eventHandler;
 				}
@@ -491,7 +487,7 @@ namespace Cold_Turkey
 			get { return _timerGroupB; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.CheckBox2_CheckedChanged;
+				EventHandler eventHandler = this.timerGroupB_CheckedChanged;
 				if (_timerGroupB != null) {
 					_timerGroupB.CheckedChanged -= eventHandler;
 				}
@@ -505,7 +501,7 @@ namespace Cold_Turkey
 			get { return _timerGroupA; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.CheckBox1_CheckedChanged;
+				EventHandler eventHandler = this.timerGroupA_CheckedChanged;
 				if (_timerGroupA != null) {
 					_timerGroupA.CheckedChanged -= eventHandler;
 				}
@@ -562,15 +558,11 @@ namespace Cold_Turkey
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set { _MetroLabel5 = value; }
 		}
-		/// <summary>
-		/// The 24-hour toggle is wired to MetroToggle1_CheckedChanged. The handler name does not
-		/// follow the property name.
-		/// </summary>
 		internal virtual MetroFramework.Controls.MetroToggle toggle24hourTimer {
 			get { return _toggle24hourTimer; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.MetroToggle1_CheckedChanged;
+				EventHandler eventHandler = this.toggle24hourTimer_CheckedChanged;
 				if (_toggle24hourTimer != null) {
 					_toggle24hourTimer.CheckedChanged -= eventHandler;
 				}
