@@ -251,10 +251,10 @@ namespace Cold_Turkey
         
         private void catAPick_CheckedChanged(object sender, EventArgs e)
         {
-            // drawG holds the colour for the selected group: A green, B yellow, C red, eraser the
+            // drawColor holds the colour for the selected group: A green, B yellow, C red, eraser the
             // system dark grey. Each handler also resets the other buttons so only the selected
             // one is highlighted.
-            drawG = Color.FromArgb(255, 0, 177, 89);
+            drawColor = Color.FromArgb(255, 0, 177, 89);
 
 
             this.catAPick.ForeColor = Color.White;
@@ -271,7 +271,7 @@ namespace Cold_Turkey
 
         private void catBPick_CheckedChanged(object sender, EventArgs e)
         {
-            drawG = Color.FromArgb(255, 255, 196, 37);
+            drawColor = Color.FromArgb(255, 255, 196, 37);
             
             this.catAPick.ForeColor = Color.Black;
             this.catAPick.FlatAppearance.MouseOverBackColor = Color.WhiteSmoke;
@@ -287,7 +287,7 @@ namespace Cold_Turkey
 
         private void catCPick_CheckedChanged(object sender, EventArgs e)
         {
-            drawG = Color.FromArgb(255, 209, 17, 65); 
+            drawColor = Color.FromArgb(255, 209, 17, 65); 
 
             this.catAPick.ForeColor = Color.Black;
             this.catAPick.FlatAppearance.MouseOverBackColor = Color.WhiteSmoke;
@@ -302,7 +302,7 @@ namespace Cold_Turkey
 
         private void eraserPick_CheckedChanged(object sender, EventArgs e)
         {
-            drawG = SystemColors.ControlDark;
+            drawColor = SystemColors.ControlDark;
 
             this.catAPick.ForeColor = Color.Black;
             this.catAPick.FlatAppearance.MouseOverBackColor = Color.WhiteSmoke ;

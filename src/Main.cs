@@ -653,6 +653,6 @@ namespace Cold_Turkey
 		/// Alpha is 255, so this color is fully opaque. It is static, so it is shared by every Main
 		/// instance and created once per process.
 		/// </summary>
-		private static global::System.Drawing.Color drawG = Color.FromArgb(255, 0, 177, 89);
+		private static Color drawColor = Color.FromArgb(255, 0, 177, 89);
 	}
 }
