@@ -20,35 +20,35 @@ namespace Cold_Turkey
         [MethodImpl(MethodImplOptions.NoOptimization | MethodImplOptions.NoInlining)]
         private void loadSettings()
         {
-            string tekst = "";
-            DateTime time;
-            DateTime time2;
-            int endTime;
+            string settingsText = "";
+            DateTime lockEndUtc;
+            DateTime lockEnd;
+            int now;
             try
             {
                 if (File.Exists($"{AppDomain.CurrentDomain.BaseDirectory}\\ct.pol"))
                 {
-                    tekst = File.ReadAllText($"{AppDomain.CurrentDomain.BaseDirectory}\\ct.pol");
-                    var tekstArray = tekst.Replace("\r", "").Replace("\n", "").Split(new[] { "@@@@" }, StringSplitOptions.None);
-                    var sitesArray = tekstArray[0].Split(new[] { "@@" }, StringSplitOptions.None);
+                    settingsText = File.ReadAllText($"{AppDomain.CurrentDomain.BaseDirectory}\\ct.pol");
+                    var sections = settingsText.Replace("\r", "").Replace("\n", "").Split(new[] { "@@@@" }, StringSplitOptions.None);
+                    var sitesArray = sections[0].Split(new[] { "@@" }, StringSplitOptions.None);
                     this.sites = sitesArray.ToList();
                     this.sitesGA = this.sites[0].Split(new[] { "@" }, StringSplitOptions.None).ToList();
                     this.sitesGB = this.sites[1].Split(new[] { "@" }, StringSplitOptions.None).ToList();
                     this.sitesGC = this.sites[2].Split(new[] { "@" }, StringSplitOptions.None).ToList();
-                    this.apps = tekstArray[1].Split(new[] { "@@" }, StringSplitOptions.None).ToList();
+                    this.apps = sections[1].Split(new[] { "@@" }, StringSplitOptions.None).ToList();
                     this.appsGA = this.apps[0].Split(new[] { "@" }, StringSplitOptions.None).ToList();
                     this.appsGB = this.apps[1].Split(new[] { "@" }, StringSplitOptions.None).ToList();
                     this.appsGC = this.apps[2].Split(new[] { "@" }, StringSplitOptions.None).ToList();
-                    this.schedule = tekstArray[2].Split(new string[] { "@@@" }, StringSplitOptions.None).ToList();
+                    this.schedule = sections[2].Split(new string[] { "@@@" }, StringSplitOptions.None).ToList();
                     this.scheduleGA = this.schedule[0].Split(new string[] { "@" }, StringSplitOptions.None).ToList();
                     this.scheduleGB = this.schedule[1].Split(new string[] { "@" }, StringSplitOptions.None).ToList();
                     this.scheduleGC = this.schedule[2].Split(new string[] { "@" }, StringSplitOptions.None).ToList();
-                    this.timerEnabled = Int32.Parse(tekstArray[3]);
-                    this.timerGroups = tekstArray[4];
-                    this.lockTime = Int32.Parse(tekstArray[5]);
-                    this.exceptionsEnabled = Int32.Parse(tekstArray[6]);
-                    this.exceptions = tekstArray[7].Split(new string[] { "@" }, StringSplitOptions.None).ToList();
-                    this.toggle24Enabled = Int32.Parse(tekstArray[8]);
+                    this.timerEnabled = Int32.Parse(sections[3]);
+                    this.timerGroups = sections[4];
+                    this.lockTime = Int32.Parse(sections[5]);
+                    this.exceptionsEnabled = Int32.Parse(sections[6]);
+                    this.exceptions = sections[7].Split(new string[] { "@" }, StringSplitOptions.None).ToList();
+                    this.toggle24Enabled = Int32.Parse(sections[8]);
 
                     foreach (string s in this.sitesGA.ToList())
                     {
@@ -165,11 +165,11 @@ namespace Cold_Turkey
                     {
                         this.timerGroupC.Checked = true;
                     }
-                    endTime = checked((int)Math.Round((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds));
-                    time = new DateTime(1970, 1, 1, 0, 0, 0, 0);
-                    time = time.AddSeconds(lockTime);
-                    time2 = time.ToLocalTime();
-                    if (this.lockTime > endTime)
+                    now = checked((int)Math.Round((DateTime.UtcNow - new DateTime(1970, 1, 1, 0, 0, 0)).TotalSeconds));
+                    lockEndUtc = new DateTime(1970, 1, 1, 0, 0, 0, 0);
+                    lockEndUtc = lockEndUtc.AddSeconds(lockTime);
+                    lockEnd = lockEndUtc.ToLocalTime();
+                    if (this.lockTime > now)
                     {
                         this.locked = true;
                     }
@@ -185,15 +185,15 @@ namespace Cold_Turkey
                         {
                             this.timerDatePicker.MinDate = new DateTime(1960, 2, 12);
                             this.timerDatePicker.MaxDate = new DateTime(9998, 12, 12);
-                            this.timerDatePicker.Value = time2.Date;
-                            this.timerTimePicker.Value = time2.Date + time2.TimeOfDay;
+                            this.timerDatePicker.Value = lockEnd.Date;
+                            this.timerTimePicker.Value = lockEnd.Date + lockEnd.TimeOfDay;
                         }
                         else
                         {
                             this.lockDatePicker.MinDate = new DateTime(1960, 2, 12);
                             this.lockDatePicker.MaxDate = new DateTime(9998, 12, 12);
-                            this.lockDatePicker.Value = time2.Date;
-                            this.lockTimePicker.Value = time2.Date + time2.TimeOfDay;
+                            this.lockDatePicker.Value = lockEnd.Date;
+                            this.lockTimePicker.Value = lockEnd.Date + lockEnd.TimeOfDay;
                         }
                     }
 
