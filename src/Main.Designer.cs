@@ -14,13 +14,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _MetroTabControl; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = metroTabIndexChanged;
             if (_MetroTabControl != null) {
-                ((System.Windows.Forms.TabControl)_MetroTabControl).SelectedIndexChanged -= value1;
+                _MetroTabControl.SelectedIndexChanged -= metroTabIndexChanged;
             }
             _MetroTabControl = value;
             if (_MetroTabControl != null) {
-                ((System.Windows.Forms.TabControl)_MetroTabControl).SelectedIndexChanged += value1;
+                _MetroTabControl.SelectedIndexChanged += metroTabIndexChanged;
             }
         }
     }
@@ -43,19 +42,16 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _siteInput; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = siteInput_TextChanged;
-            System.Windows.Forms.KeyEventHandler value2 = siteInputKeyDown;
-            EventHandler value3 = siteInputClick;
             if (_siteInput != null) {
-                _siteInput.TextChanged -= value1;
-                _siteInput.KeyDown -= value2;
-                _siteInput.Enter -= value3;
+                _siteInput.TextChanged -= siteInput_TextChanged;
+                _siteInput.KeyDown -= siteInputKeyDown;
+                _siteInput.Enter -= siteInputClick;
             }
             _siteInput = value;
             if (_siteInput != null) {
-                _siteInput.TextChanged += value1;
-                _siteInput.KeyDown += value2;
-                _siteInput.Enter += value3;
+                _siteInput.TextChanged += siteInput_TextChanged;
+                _siteInput.KeyDown += siteInputKeyDown;
+                _siteInput.Enter += siteInputClick;
             }
         }
     }
@@ -63,13 +59,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _siteA; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.Windows.Forms.KeyEventHandler value1 = siteAKeyPress;
             if (_siteA != null) {
-                _siteA.KeyDown -= value1;
+                _siteA.KeyDown -= siteAKeyPress;
             }
             _siteA = value;
             if (_siteA != null) {
-                _siteA.KeyDown += value1;
+                _siteA.KeyDown += siteAKeyPress;
             }
         }
     }
@@ -77,13 +72,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _siteC; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.Windows.Forms.KeyEventHandler value1 = siteCKeyPress;
             if (_siteC != null) {
-                _siteC.KeyDown -= value1;
+                _siteC.KeyDown -= siteCKeyPress;
             }
             _siteC = value;
             if (_siteC != null) {
-                _siteC.KeyDown += value1;
+                _siteC.KeyDown += siteCKeyPress;
             }
         }
     }
@@ -91,13 +85,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _siteB; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.Windows.Forms.KeyEventHandler value1 = siteBKeyPress;
             if (_siteB != null) {
-                _siteB.KeyDown -= value1;
+                _siteB.KeyDown -= siteBKeyPress;
             }
             _siteB = value;
             if (_siteB != null) {
-                _siteB.KeyDown += value1;
+                _siteB.KeyDown += siteBKeyPress;
             }
         }
     }
@@ -105,13 +98,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _addSiteC; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = addSiteC_Click;
             if (_addSiteC != null) {
-                ((System.Windows.Forms.Control)_addSiteC).Click -= value1;
+                _addSiteC.Click -= addSiteC_Click;
             }
             _addSiteC = value;
             if (_addSiteC != null) {
-                ((System.Windows.Forms.Control)_addSiteC).Click += value1;
+                _addSiteC.Click += addSiteC_Click;
             }
         }
     }
@@ -119,13 +111,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _addSiteB; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = addSiteB_Click;
             if (_addSiteB != null) {
-                ((System.Windows.Forms.Control)_addSiteB).Click -= value1;
+                _addSiteB.Click -= addSiteB_Click;
             }
             _addSiteB = value;
             if (_addSiteB != null) {
-                ((System.Windows.Forms.Control)_addSiteB).Click += value1;
+                _addSiteB.Click += addSiteB_Click;
             }
         }
     }
@@ -133,13 +124,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _addSiteA; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = addSiteA_Click;
             if (_addSiteA != null) {
-                ((System.Windows.Forms.Control)_addSiteA).Click -= value1;
+                _addSiteA.Click -= addSiteA_Click;
             }
             _addSiteA = value;
             if (_addSiteA != null) {
-                ((System.Windows.Forms.Control)_addSiteA).Click += value1;
+                _addSiteA.Click += addSiteA_Click;
             }
         }
     }
@@ -152,13 +142,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _appsBrowse; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = appsBrowse_Click;
             if (_appsBrowse != null) {
-                ((System.Windows.Forms.Control)_appsBrowse).Click -= value1;
+                _appsBrowse.Click -= appsBrowse_Click;
             }
             _appsBrowse = value;
             if (_appsBrowse != null) {
-                ((System.Windows.Forms.Control)_appsBrowse).Click += value1;
+                _appsBrowse.Click += appsBrowse_Click;
             }
         }
     }
@@ -166,13 +155,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _addAppsC; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = addAppsC_Click;
             if (_addAppsC != null) {
-                ((System.Windows.Forms.Control)_addAppsC).Click -= value1;
+                _addAppsC.Click -= addAppsC_Click;
             }
             _addAppsC = value;
             if (_addAppsC != null) {
-                ((System.Windows.Forms.Control)_addAppsC).Click += value1;
+                _addAppsC.Click += addAppsC_Click;
             }
         }
     }
@@ -180,13 +168,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _addAppsB; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = addAppsB_Click;
             if (_addAppsB != null) {
-                ((System.Windows.Forms.Control)_addAppsB).Click -= value1;
+                _addAppsB.Click -= addAppsB_Click;
             }
             _addAppsB = value;
             if (_addAppsB != null) {
-                ((System.Windows.Forms.Control)_addAppsB).Click += value1;
+                _addAppsB.Click += addAppsB_Click;
             }
         }
     }
@@ -194,13 +181,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _addAppsA; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = addAppsA_Click;
             if (_addAppsA != null) {
-                ((System.Windows.Forms.Control)_addAppsA).Click -= value1;
+                _addAppsA.Click -= addAppsA_Click;
             }
             _addAppsA = value;
             if (_addAppsA != null) {
-                ((System.Windows.Forms.Control)_addAppsA).Click += value1;
+                _addAppsA.Click += addAppsA_Click;
             }
         }
     }
@@ -208,13 +194,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _appsC; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.Windows.Forms.KeyEventHandler value1 = appsCKeyPress;
             if (_appsC != null) {
-                _appsC.KeyDown -= value1;
+                _appsC.KeyDown -= appsCKeyPress;
             }
             _appsC = value;
             if (_appsC != null) {
-                _appsC.KeyDown += value1;
+                _appsC.KeyDown += appsCKeyPress;
             }
         }
     }
@@ -222,13 +207,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _appsB; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.Windows.Forms.KeyEventHandler value1 = appsBKeyPress;
             if (_appsB != null) {
-                _appsB.KeyDown -= value1;
+                _appsB.KeyDown -= appsBKeyPress;
             }
             _appsB = value;
             if (_appsB != null) {
-                _appsB.KeyDown += value1;
+                _appsB.KeyDown += appsBKeyPress;
             }
         }
     }
@@ -236,13 +220,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _appsA; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            System.Windows.Forms.KeyEventHandler value1 = appsAKeyPress;
             if (_appsA != null) {
-                _appsA.KeyDown -= value1;
+                _appsA.KeyDown -= appsAKeyPress;
             }
             _appsA = value;
             if (_appsA != null) {
-                _appsA.KeyDown += value1;
+                _appsA.KeyDown += appsAKeyPress;
             }
         }
     }
@@ -255,13 +238,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _importSiteB; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = importSiteB_Click;
             if (_importSiteB != null) {
-                ((System.Windows.Forms.Control)_importSiteB).Click -= value1;
+                _importSiteB.Click -= importSiteB_Click;
             }
             _importSiteB = value;
             if (_importSiteB != null) {
-                ((System.Windows.Forms.Control)_importSiteB).Click += value1;
+                _importSiteB.Click += importSiteB_Click;
             }
         }
     }
@@ -269,13 +251,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _importSiteA; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = importSiteA_Click;
             if (_importSiteA != null) {
-                ((System.Windows.Forms.Control)_importSiteA).Click -= value1;
+                _importSiteA.Click -= importSiteA_Click;
             }
             _importSiteA = value;
             if (_importSiteA != null) {
-                ((System.Windows.Forms.Control)_importSiteA).Click += value1;
+                _importSiteA.Click += importSiteA_Click;
             }
         }
     }
@@ -283,13 +264,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _importSiteC; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = importSiteC_Click;
             if (_importSiteC != null) {
-                ((System.Windows.Forms.Control)_importSiteC).Click -= value1;
+                _importSiteC.Click -= importSiteC_Click;
             }
             _importSiteC = value;
             if (_importSiteC != null) {
-                ((System.Windows.Forms.Control)_importSiteC).Click += value1;
+                _importSiteC.Click += importSiteC_Click;
             }
         }
     }
@@ -297,13 +277,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _notifyIcon; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = notifyIcon_Click;
             if (_notifyIcon != null) {
-                _notifyIcon.Click -= value1;
+                _notifyIcon.Click -= notifyIcon_Click;
             }
             _notifyIcon = value;
             if (_notifyIcon != null) {
-                _notifyIcon.Click += value1;
+                _notifyIcon.Click += notifyIcon_Click;
             }
         }
     }
@@ -311,13 +290,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _schedulePanel; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = enableScrollWheel;
             if (_schedulePanel != null) {
-                _schedulePanel.MouseEnter -= value1;
+                _schedulePanel.MouseEnter -= enableScrollWheel;
             }
             _schedulePanel = value;
             if (_schedulePanel != null) {
-                _schedulePanel.MouseEnter += value1;
+                _schedulePanel.MouseEnter += enableScrollWheel;
             }
         }
     }
@@ -325,13 +303,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _toggleLock; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = toggleLock_CheckedChanged;
             if (_toggleLock != null) {
-                ((System.Windows.Forms.CheckBox)_toggleLock).CheckedChanged -= value1;
+                _toggleLock.CheckedChanged -= toggleLock_CheckedChanged;
             }
             _toggleLock = value;
             if (_toggleLock != null) {
-                ((System.Windows.Forms.CheckBox)_toggleLock).CheckedChanged += value1;
+                _toggleLock.CheckedChanged += toggleLock_CheckedChanged;
             }
         }
     }
@@ -354,13 +331,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _scheduleTabs; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = scheduleTabs_SelectedIndexChanged;
             if (_scheduleTabs != null) {
-                ((System.Windows.Forms.TabControl)_scheduleTabs).SelectedIndexChanged -= value1;
+                _scheduleTabs.SelectedIndexChanged -= scheduleTabs_SelectedIndexChanged;
             }
             _scheduleTabs = value;
             if (_scheduleTabs != null) {
-                ((System.Windows.Forms.TabControl)_scheduleTabs).SelectedIndexChanged += value1;
+                _scheduleTabs.SelectedIndexChanged += scheduleTabs_SelectedIndexChanged;
             }
         }
     }
@@ -428,13 +404,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _catAPick; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = catAPick_CheckedChanged;
             if (_catAPick != null) {
-                _catAPick.CheckedChanged -= value1;
+                _catAPick.CheckedChanged -= catAPick_CheckedChanged;
             }
             _catAPick = value;
             if (_catAPick != null) {
-                _catAPick.CheckedChanged += value1;
+                _catAPick.CheckedChanged += catAPick_CheckedChanged;
             }
         }
     }
@@ -447,13 +422,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _toggle24hr; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = toggle24hr_CheckedChanged;
             if (_toggle24hr != null) {
-                ((System.Windows.Forms.CheckBox)_toggle24hr).CheckedChanged -= value1;
+                _toggle24hr.CheckedChanged -= toggle24hr_CheckedChanged;
             }
             _toggle24hr = value;
             if (_toggle24hr != null) {
-                ((System.Windows.Forms.CheckBox)_toggle24hr).CheckedChanged += value1;
+                _toggle24hr.CheckedChanged += toggle24hr_CheckedChanged;
             }
         }
     }
@@ -461,13 +435,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _eraserPick; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = eraserPick_CheckedChanged;
             if (_eraserPick != null) {
-                _eraserPick.CheckedChanged -= value1;
+                _eraserPick.CheckedChanged -= eraserPick_CheckedChanged;
             }
             _eraserPick = value;
             if (_eraserPick != null) {
-                _eraserPick.CheckedChanged += value1;
+                _eraserPick.CheckedChanged += eraserPick_CheckedChanged;
             }
         }
     }
@@ -475,13 +448,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _catCPick; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = catCPick_CheckedChanged;
             if (_catCPick != null) {
-                _catCPick.CheckedChanged -= value1;
+                _catCPick.CheckedChanged -= catCPick_CheckedChanged;
             }
             _catCPick = value;
             if (_catCPick != null) {
-                _catCPick.CheckedChanged += value1;
+                _catCPick.CheckedChanged += catCPick_CheckedChanged;
             }
         }
     }
@@ -489,13 +461,12 @@ public partial class Main : MetroFramework.Forms.MetroForm
         get { return _catBPick; }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set {
-            EventHandler value1 = catBPick_CheckedChanged;
             if (_catBPick != null) {
-                _catBPick.CheckedChanged -= value1;
+                _catBPick.CheckedChanged -= catBPick_CheckedChanged;
             }
             _catBPick = value;
             if (_catBPick != null) {
-                _catBPick.CheckedChanged += value1;
+                _catBPick.CheckedChanged += catBPick_CheckedChanged;
             }
         }
     }

@@ -403,23 +403,20 @@ namespace Cold_Turkey
 			set {
 				// Taking a delegate from the same method each time gives equal delegates, so the
 				// -= here removes what an earlier += added.
-				EventHandler eventHandler = this.siteInputException_TextChanged;
-				EventHandler eventHandler2 = this.siteInputExceptionClick;
-				KeyEventHandler eventHandler3 = this.siteInputExceptionKeyDown;
 				// Handlers are detached from the old control before the field is replaced. Without
 				// this, reassigning the same or another control would leave the old control
 				// raising events into this form, or attach the handlers twice. Assigning null only
 				// detaches.
 				if (_siteInputException != null) {
-					_siteInputException.TextChanged -= eventHandler;
-					_siteInputException.Enter -= eventHandler2;
-					_siteInputException.KeyDown -= eventHandler3;
+					_siteInputException.TextChanged -= this.siteInputException_TextChanged;
+					_siteInputException.Enter -= this.siteInputExceptionClick;
+					_siteInputException.KeyDown -= this.siteInputExceptionKeyDown;
 				}
 				_siteInputException = value;
 				if (_siteInputException != null) {
-					_siteInputException.TextChanged += eventHandler;
-					_siteInputException.Enter += eventHandler2;
-					_siteInputException.KeyDown += eventHandler3;
+					_siteInputException.TextChanged += this.siteInputException_TextChanged;
+					_siteInputException.Enter += this.siteInputExceptionClick;
+					_siteInputException.KeyDown += this.siteInputExceptionKeyDown;
 				}
 			}
 		}
@@ -427,13 +424,12 @@ namespace Cold_Turkey
 			get { return _importSiteException; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.importSiteException_Click;
 				if (_importSiteException != null) {
-					_importSiteException.Click -= eventHandler;
+					_importSiteException.Click -= this.importSiteException_Click;
 				}
 				_importSiteException = value;
 				if (_importSiteException != null) {
-					_importSiteException.Click += eventHandler;
+					_importSiteException.Click += this.importSiteException_Click;
 				}
 			}
 		}
@@ -441,13 +437,12 @@ namespace Cold_Turkey
 			get { return _addSiteException; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.addSiteExceptionClick;
 				if (_addSiteException != null) {
-					_addSiteException.Click -= eventHandler;
+					_addSiteException.Click -= this.addSiteExceptionClick;
 				}
 				_addSiteException = value;
 				if (_addSiteException != null) {
-					_addSiteException.Click += eventHandler;
+					_addSiteException.Click += this.addSiteExceptionClick;
 				}
 			}
 		}
@@ -459,13 +454,12 @@ namespace Cold_Turkey
 			get { return _siteException; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				KeyEventHandler eventHandler = this.siteExceptionKeyDown;
 				if (_siteException != null) {
-					_siteException.KeyDown -= eventHandler;
+					_siteException.KeyDown -= this.siteExceptionKeyDown;
 				}
 				_siteException = value;
 				if (_siteException != null) {
-					_siteException.KeyDown += eventHandler;
+					_siteException.KeyDown += this.siteExceptionKeyDown;
 				}
 			}
 		}
@@ -473,13 +467,12 @@ namespace Cold_Turkey
 			get { return _timerGroupC; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.timerGroupC_CheckedChanged;
 				if (_timerGroupC != null) {
-					_timerGroupC.CheckedChanged -= eventHandler;
+					_timerGroupC.CheckedChanged -= this.timerGroupC_CheckedChanged;
 				}
 				_timerGroupC = value;
 				if (_timerGroupC != null) {
-					_timerGroupC.CheckedChanged += eventHandler;
+					_timerGroupC.CheckedChanged += this.timerGroupC_CheckedChanged;
 				}
 			}
 		}
@@ -487,13 +480,12 @@ namespace Cold_Turkey
 			get { return _timerGroupB; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.timerGroupB_CheckedChanged;
 				if (_timerGroupB != null) {
-					_timerGroupB.CheckedChanged -= eventHandler;
+					_timerGroupB.CheckedChanged -= this.timerGroupB_CheckedChanged;
 				}
 				_timerGroupB = value;
 				if (_timerGroupB != null) {
-					_timerGroupB.CheckedChanged += eventHandler;
+					_timerGroupB.CheckedChanged += this.timerGroupB_CheckedChanged;
 				}
 			}
 		}
@@ -501,13 +493,12 @@ namespace Cold_Turkey
 			get { return _timerGroupA; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.timerGroupA_CheckedChanged;
 				if (_timerGroupA != null) {
-					_timerGroupA.CheckedChanged -= eventHandler;
+					_timerGroupA.CheckedChanged -= this.timerGroupA_CheckedChanged;
 				}
 				_timerGroupA = value;
 				if (_timerGroupA != null) {
-					_timerGroupA.CheckedChanged += eventHandler;
+					_timerGroupA.CheckedChanged += this.timerGroupA_CheckedChanged;
 				}
 			}
 		}
@@ -538,13 +529,12 @@ namespace Cold_Turkey
 			get { return _goColdTurkey; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.goColdTurkey_Click;
 				if (_goColdTurkey != null) {
-					_goColdTurkey.Click -= eventHandler;
+					_goColdTurkey.Click -= this.goColdTurkey_Click;
 				}
 				_goColdTurkey = value;
 				if (_goColdTurkey != null) {
-					_goColdTurkey.Click += eventHandler;
+					_goColdTurkey.Click += this.goColdTurkey_Click;
 				}
 			}
 		}
@@ -562,13 +552,12 @@ namespace Cold_Turkey
 			get { return _toggle24hourTimer; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.toggle24hourTimer_CheckedChanged;
 				if (_toggle24hourTimer != null) {
-					_toggle24hourTimer.CheckedChanged -= eventHandler;
+					_toggle24hourTimer.CheckedChanged -= this.toggle24hourTimer_CheckedChanged;
 				}
 				_toggle24hourTimer = value;
 				if (_toggle24hourTimer != null) {
-					_toggle24hourTimer.CheckedChanged += eventHandler;
+					_toggle24hourTimer.CheckedChanged += this.toggle24hourTimer_CheckedChanged;
 				}
 			}
 		}
@@ -601,13 +590,12 @@ namespace Cold_Turkey
 			get { return _timerNotify; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.Timers.ElapsedEventHandler eventHandler = this.timerNotify_Elapsed;
 				if (_timerNotify != null) {
-					_timerNotify.Elapsed -= eventHandler;
+					_timerNotify.Elapsed -= this.timerNotify_Elapsed;
 				}
 				_timerNotify = value;
 				if (_timerNotify != null) {
-					_timerNotify.Elapsed += eventHandler;
+					_timerNotify.Elapsed += this.timerNotify_Elapsed;
 				}
 			}
 		}
@@ -620,13 +608,12 @@ namespace Cold_Turkey
 			get { return _processBlockWatcher; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				System.IO.FileSystemEventHandler eventHandler = this.processBlockWatcher_Changed;
 				if (_processBlockWatcher != null) {
-					_processBlockWatcher.Changed -= eventHandler;
+					_processBlockWatcher.Changed -= this.processBlockWatcher_Changed;
 				}
 				_processBlockWatcher = value;
 				if (_processBlockWatcher != null) {
-					_processBlockWatcher.Changed += eventHandler;
+					_processBlockWatcher.Changed += this.processBlockWatcher_Changed;
 				}
 			}
 		}
@@ -638,13 +625,12 @@ namespace Cold_Turkey
 			get { return _upgradeLink; }
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
-				EventHandler eventHandler = this.upgradeLink_Click;
 				if (_upgradeLink != null) {
-					_upgradeLink.Click -= eventHandler;
+					_upgradeLink.Click -= this.upgradeLink_Click;
 				}
 				_upgradeLink = value;
 				if (_upgradeLink != null) {
-					_upgradeLink.Click += eventHandler;
+					_upgradeLink.Click += this.upgradeLink_Click;
 				}
 			}
 		}
