@@ -169,13 +169,13 @@ namespace Cold_Turkey
         }
 
         /// <summary>
-        /// Key 46 is Delete and 8 is Backspace. Because | binds tighter than &amp;&amp;, this reads
+        /// Because | binds tighter than &amp;&amp;, this reads
         /// as "the list is not empty and the key is Delete or Backspace", the same test as the B
         /// and C handlers.
         /// </summary>
         private void appsAKeyPress(object sender, global::System.Windows.Forms.KeyEventArgs e)
         {
-            if ((appsA.Items.Count > 0) && (e.KeyValue == 46) | (e.KeyValue == 8))
+            if ((appsA.Items.Count > 0) && (e.KeyValue == (int)global::System.Windows.Forms.Keys.Delete) | (e.KeyValue == (int)global::System.Windows.Forms.Keys.Back))
             {
                 var selected = appsA.SelectedIndex;
                 // While locked, an entry that is also in appsGA cannot be removed; only entries
@@ -205,7 +205,7 @@ namespace Cold_Turkey
 
         private void appsBKeyPress(object sender, global::System.Windows.Forms.KeyEventArgs e)
         {
-            if ((appsB.Items.Count > 0) && (e.KeyValue == 46 | e.KeyValue == 8))
+            if ((appsB.Items.Count > 0) && (e.KeyValue == (int)global::System.Windows.Forms.Keys.Delete | e.KeyValue == (int)global::System.Windows.Forms.Keys.Back))
             {
                 var selected = appsB.SelectedIndex;
                 if (selected >= 0 && (!locked | (locked & !appsGB.Contains(appsB.Items[selected].ToString()))))
@@ -229,7 +229,7 @@ namespace Cold_Turkey
 
         private void appsCKeyPress(object sender, global::System.Windows.Forms.KeyEventArgs e)
         {
-            if ((appsC.Items.Count > 0) && ((e.KeyValue == 46) | (e.KeyValue == 8)))
+            if ((appsC.Items.Count > 0) && ((e.KeyValue == (int)global::System.Windows.Forms.Keys.Delete) | (e.KeyValue == (int)global::System.Windows.Forms.Keys.Back)))
             {
                 var selected = appsC.SelectedIndex;
                 if (selected >= 0 && (!locked | (locked & !appsGC.Contains(appsC.Items[selected].ToString()))))
@@ -305,9 +305,9 @@ namespace Cold_Turkey
 
         private void siteInputExceptionKeyDown(object sender, global::System.Windows.Forms.KeyEventArgs e)
         {
-            // Enter (13) acts like the add button. The text is then selected so the next entry
+            // Enter acts like the add button. The text is then selected so the next entry
             // replaces it. SuppressKeyPress stops the key from also reaching the text box.
-            if (e.KeyValue == 13)
+            if (e.KeyValue == (int)global::System.Windows.Forms.Keys.Enter)
             {
                 this.addSiteException.PerformClick();
                 siteInputException.SelectAll();
@@ -338,7 +338,7 @@ namespace Cold_Turkey
             // Delete or Backspace removes the selected exception, using the same reselection rules
             // as the application lists. There is no lock check here, so exceptions can be removed
             // at any time.
-            if ((siteException.Items.Count > 0) && ((e.KeyValue == 46) | (e.KeyValue == 8)))
+            if ((siteException.Items.Count > 0) && ((e.KeyValue == (int)global::System.Windows.Forms.Keys.Delete) | (e.KeyValue == (int)global::System.Windows.Forms.Keys.Back)))
             {
                 var selected = siteException.SelectedIndex;
                 siteException.Items.Remove(siteException.SelectedItem);
