@@ -108,7 +108,6 @@ namespace Cold_Turkey
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
 				ProjectData.ClearProjectError();
 			}
 			
@@ -276,7 +275,7 @@ namespace Cold_Turkey
             this.catAPick.ForeColor = Color.Black;
             this.catAPick.FlatAppearance.MouseOverBackColor = Color.WhiteSmoke;
             this.catBPick.ForeColor = Color.White;
-            this.catBPick.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 255, 196, 37); ;
+            this.catBPick.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 255, 196, 37);
             this.catCPick.ForeColor = Color.Black;
             this.catCPick.FlatAppearance.MouseOverBackColor = Color.WhiteSmoke;
             this.eraserPick.ForeColor = Color.Black;
@@ -294,7 +293,7 @@ namespace Cold_Turkey
             this.catBPick.ForeColor = Color.Black;
             this.catBPick.FlatAppearance.MouseOverBackColor = Color.WhiteSmoke;
             this.catCPick.ForeColor = Color.White;
-            this.catCPick.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 209, 17, 65); ;
+            this.catCPick.FlatAppearance.MouseOverBackColor = Color.FromArgb(255, 209, 17, 65);
             this.eraserPick.ForeColor = Color.Black;
             this.eraserPick.FlatAppearance.MouseOverBackColor = Color.WhiteSmoke;
 
@@ -525,7 +524,7 @@ namespace Cold_Turkey
                     }
                     else if (index == this.siteA.Items.Count & index > 0)
                     {
-                        this.siteA.SetSelected((int)(index - 1), true);
+                        this.siteA.SetSelected(index - 1, true);
                     }
                     else if (index == 0 & this.siteA.Items.Count > 0)
                     {
@@ -548,7 +547,7 @@ namespace Cold_Turkey
                     }
                     else if (index == this.siteB.Items.Count & index > 0)
                     {
-                        this.siteB.SetSelected((int)(index - 1), true);
+                        this.siteB.SetSelected(index - 1, true);
                     }
                     else if (index == 0 & this.siteB.Items.Count > 0)
                     {
@@ -571,7 +570,7 @@ namespace Cold_Turkey
                     }
                     else if (index == this.siteC.Items.Count & index > 0)
                     {
-                        this.siteC.SetSelected((int)(index - 1), true);
+                        this.siteC.SetSelected(index - 1, true);
                     }
                     else if (index == 0 & this.siteC.Items.Count > 0)
                     {
@@ -820,19 +819,16 @@ namespace Cold_Turkey
         /// </summary>
         public static Control FindControlAtPoint(Control container, Point pos)
         {
-            Control control;
-            foreach (Control control2 in container.Controls)
+            foreach (Control child in container.Controls)
             {
-                if (control2.Visible)
+                if (child.Visible)
                 {
-                    if (control2.Bounds.Contains(pos))
+                    if (child.Bounds.Contains(pos))
                     {
-                        Control container2 = control2;
-                        Point pos2 = new Point(pos.X - control2.Left, pos.Y - control2.Top);
-                        control = FindControlAtPoint(container2, pos2);
+                        Control control = FindControlAtPoint(child, new Point(pos.X - child.Left, pos.Y - child.Top));
                         if (control == null)
                         {
-                            return control2;
+                            return child;
                         }
                         return control;
                     }
