@@ -169,9 +169,8 @@ namespace Cold_Turkey
         }
 
         /// <summary>
-        /// Because | binds tighter than &amp;&amp;, this reads
-        /// as "the list is not empty and the key is Delete or Backspace", the same test as the B
-        /// and C handlers.
+        /// Because | binds tighter than &amp;&amp;, this reads as "the list is not empty and the key
+        /// is Delete or Backspace", the same test as the B and C handlers.
         /// </summary>
         private void appsAKeyPress(object sender, global::System.Windows.Forms.KeyEventArgs e)
         {
